@@ -12,3 +12,4 @@
      public int LapMax;
      public int StartPointIndex;
  }
+ public enum GameType { Race }
